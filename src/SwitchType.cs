@@ -1,0 +1,7 @@
+/// <summary>
+/// OneSide is zero, the default for an unassigned field.
+/// </summary>
+public enum SwitchType {
+    OneSide,
+    BothSides,
+}
