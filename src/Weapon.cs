@@ -7,7 +7,7 @@ public class Weapon : MonoBehaviour {
     [HideInInspector]
     public bool isActivated;
     [HideInInspector]
-    public float accelerometerUpdateInterval;
+    public float accelerometerUpdateInterval = 1.0f / 60.0f;
 
     public float lowPassKernelWidthInSeconds = 1.0f;
 

@@ -86,6 +86,16 @@ public class GameTests {
     }
 
     [Fact]
+    public void ASteadyReadingStopsAttackingOnceSmoothed() {
+        Frame("OnPress", true);
+        Input.acceleration = new Vector3(0, 3, 0);
+        for(int frame = 1; frame < 120; frame++) {
+            Frame();
+        }
+        Assert.Equal("", Frame());
+    }
+
+    [Fact]
     public void LaserShowsAndHidesAndResetTurnsTheWeaponOff() {
         Frame("LaserActive", false);
         Assert.False(scene.weapon.laserSprite.gameObject.activeSelf);
