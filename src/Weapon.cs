@@ -18,10 +18,10 @@ public class Weapon : MonoBehaviour {
     private Vector3 acceleration;
     private Vector3 deltaAcceleration;
 
-    private Main gs;
+    private Main main;
   
     void Start() {
-        gs = Main.Instance;
+        main = Main.Instance;
         // The threshold is squared so that it can be compared with sqrMagnitude without a square
         // root. A threshold of 2.0 becomes 4.0.
         shakeDetectionThreshold *= shakeDetectionThreshold;
@@ -40,7 +40,7 @@ public class Weapon : MonoBehaviour {
             deltaAcceleration = acceleration - lowPassValue;
 
             if(deltaAcceleration.sqrMagnitude >= shakeDetectionThreshold) {
-                gs.PlayAttackSound();
+                main.PlayAttackSound();
                 Debug.Log("Shake event detected at time " + Time.time);
             }
         }
@@ -53,9 +53,9 @@ public class Weapon : MonoBehaviour {
             effect.SetActive(isActivated);
 
             if(isActivated) {
-                gs.PlayActivationSound();
+                main.PlayActivationSound();
             } else {
-                gs.PlayOffSound();
+                main.PlayOffSound();
             }
         }
     }
